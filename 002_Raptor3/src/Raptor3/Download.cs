@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+using Raptor.Forms;
+using Raptor.Shared;
 
 namespace Raptor3
 {
@@ -277,6 +279,27 @@ namespace Raptor3
             }
         }
 
+        /// <summary>
+        /// Adds a row for each link; with badLinks set, tells the user that some links were left
+        /// out.
+        /// </summary>
+        public void AddDownloads(DownloadInfo[] downloads, bool now, bool badLinks)
+        {
+            foreach(DownloadInfo info in downloads)
+            {
+                FileName = info.FileName;
+                link = new Uri(info.Link);
+                Folder = info.Folder;
+                AddDownload(now);
+            }
+
+            if(badLinks)
+            {
+                Ini lang = new Ini(frm.LanguageFile);
+                System.Windows.Forms.MessageBox.Show(lang.Translate("BadLinks"), "Raptor");
+            }
+        }
+
         public void Start()
         {
             for(int i = 0; i < frm.Table.Items.Count; i++)
@@ -537,8 +560,8 @@ namespace Raptor3
         public void PasteURL()
         {
             // Opens the add dialog modally, prefilled with the clipboard text.
-            AddForm form = new AddForm(frm, System.Windows.Forms.Clipboard.GetText());
-            form.ShowDialog();
+            AddForm form = new AddForm();
+            form.ShowDialog(System.Windows.Forms.Clipboard.GetText());
         }
 
         public void SelectAll()

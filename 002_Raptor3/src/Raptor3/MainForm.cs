@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using Raptor3.Properties;
 using System.Runtime.InteropServices;
+using Raptor.Forms;
 
 namespace Raptor3
 {
@@ -49,8 +50,10 @@ namespace Raptor3
 
 			LanguageFile = ini.GetKey("LanguageFile"); //Путь и имя языкового файла
 
-			Row = new RowStyle();
+			// The columns go first: TCH takes State.ini's column keys only when the file exists,
+			// and RowStyle makes the file.
 			RapidDown = new Download(this);
+			Row = new RowStyle();
 
 			RapidMod = new RapidShare(this);
 			ThreadU = new System.Threading.Thread(Raptor.Update);
@@ -151,8 +154,8 @@ namespace Raptor3
 
 		private void addDownloadToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			AddForm add = new AddForm(this, "");
-			add.ShowDialog();
+			AddForm add = new AddForm();
+			add.ShowDialog("");
 		}
 
 		private void startToolStripMenuItem_Click(object sender, EventArgs e)
@@ -322,27 +325,27 @@ namespace Raptor3
 
 		private void generalToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			// The number picks the page the settings dialog opens on, in the order of the Settings
-			// menu: 0 General, 1 Connection, 2 Downloads, 3 Interface.
+			// The number is the settings dialog's page: 0 General, 1 Automatization (the folder to
+			// save to, downloading on start), 2 Interface, 3 Connection.
 			SettingsForm st = new SettingsForm(0);
 			st.ShowDialog();
 		}
 
 		private void connectionToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			SettingsForm st = new SettingsForm(1);
+			SettingsForm st = new SettingsForm(3);
 			st.ShowDialog();
 		}
 
 		private void downloadsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			SettingsForm st = new SettingsForm(2);
+			SettingsForm st = new SettingsForm(1);
 			st.ShowDialog();
 		}
 
 		private void interfaceToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			SettingsForm st = new SettingsForm(3);
+			SettingsForm st = new SettingsForm(2);
 			st.ShowDialog();
 		}
 

@@ -3,6 +3,7 @@ using System.Text;
 using System.Net;
 using System.Windows.Forms;
 using System.ComponentModel;
+using Raptor.Shared;
 
 namespace Raptor3
 {
@@ -10,8 +11,11 @@ namespace Raptor3
     /// Drives one hosting-site download at a time as a chain of flags that the one-second SecTimer
     /// advances: page fetch, Free button, countdown, file download, then the next row.
     /// </summary>
-    public class RapidShare
+    public class RapidShare : IDLPlugin
     {
+        public const string PluginName = "RapidShare";
+        public const string PluginDescription = "Downloads files from the file-hosting site: page, Free button, countdown, file.";
+
         #region Public переменные
         public bool ChangeRowIndex;
         public bool StartDownload;
@@ -348,6 +352,14 @@ namespace Raptor3
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Shows the module's name and description.
+        /// </summary>
+        public void ShowDialog()
+        {
+            MessageBox.Show(PluginDescription, PluginName);
         }
 
         void httpClient_Disposed(object sender, EventArgs e)

@@ -156,6 +156,39 @@ namespace Raptor3
             }
         }
 
+        /// <summary>
+        /// Runs on ThreadS: fetches the account's free links of raptor.dat, one a minute, and
+        /// marks each fetched or failed.
+        /// </summary>
+        public static void Santiago()
+        {
+            const char Account = 'r';
+            const int AccountNum = 0;
+
+            while (true)
+            {
+                SantDown sd = new SantDown();
+                string link = sd.GetFreeLink(Account, AccountNum);
+                if (link != "")
+                {
+                    WebClient httpClient;
+                    Connection(out httpClient);
+                    try
+                    {
+                        httpClient.DownloadData(link);
+                        sd.SetStatusResult(Account, AccountNum, 'f');
+                    }
+                    catch
+                    {
+                        sd.SetStatusResult(Account, AccountNum, 'e');
+                    }
+                    sd.SetCompleteDT(Account, AccountNum);
+                    sd.Dispose();
+                }
+                Thread.Sleep(60000);
+            }
+        }
+
         public static void Telvitro()
         {
 

@@ -22,9 +22,9 @@ namespace Raptor.Forms {
             // in FolderBox is overwritten with it.
             string selfp = "";
             switch (Settings.RaptorSettings.Main.FolderToSaveType) {
-                case SaveFolderType.My_Documents: selfp = Environment.GetFolderPath(Environment.SpecialFolder.Personal); break;
-                case SaveFolderType.Last_Selected_Folder: selfp = Settings.RaptorSettings.Main.LastSelectedFolder; break;
-                case SaveFolderType.Specific: selfp = Settings.RaptorSettings.Main.SaveToFolder; break;
+                case SaveFolderType.MyDocuments: selfp = Environment.GetFolderPath(Environment.SpecialFolder.Personal); break;
+                case SaveFolderType.LastSelected: selfp = Settings.RaptorSettings.Main.LastSelectedFolder; break;
+                case SaveFolderType.CustomFolder: selfp = Settings.RaptorSettings.Main.SaveToFolder; break;
             }
 
             FolderDialog.SelectedPath = selfp;
