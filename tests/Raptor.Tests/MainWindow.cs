@@ -104,21 +104,23 @@ namespace Raptor.Tests
         }
 
         /// <summary>
-        /// Runs the action, which opens a modal dialog; hands the dialog to inspect, then closes it.
+        /// Runs the action, which opens a modal dialog; hands the newest dialog to inspect, then closes
+        /// it. Asserts belong after the call: an exception inside would stop in the dialog's loop.
         /// </summary>
         public static void WithDialog(Action action, Action<Form> inspect)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
+                Form dialog = null;
                 foreach (Form form in Application.OpenForms)
                     if (form.Modal && form.Visible)
-                    {
-                        timer.Stop();
-                        inspect(form);
-                        form.Close();
-                        return;
-                    }
+                        dialog = form;
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                inspect(dialog);
+                dialog.Close();
             };
             timer.Start();
             action();

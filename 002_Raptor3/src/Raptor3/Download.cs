@@ -260,6 +260,7 @@ namespace Raptor3
             {
                 DownString[tch.TCHPosition(TCH.TCHType.Status)] = frm.Row.StatusText(RowStyle.Status.Stoped);
                 st = RowStyle.Status.Stoped;
+                _now = false;
             }
 
             System.Windows.Forms.ListViewItem T = new System.Windows.Forms.ListViewItem(DownString);
