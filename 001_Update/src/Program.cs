@@ -72,7 +72,7 @@ namespace Update
 
                 System.Diagnostics.Process.Start("auto.bat");
 
-                conf.SetKey("Version", Convert.ToString(NewVer));
+                conf.SetKey("Version", NewVer.ToString("0000"));
             }
             catch
             {

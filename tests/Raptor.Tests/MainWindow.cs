@@ -80,6 +80,23 @@ namespace Raptor.Tests
         }
 
         /// <summary>
+        /// Fills the add dialog, opened from Jobs > Add Download, with the links (one a line) and
+        /// the working folder, and presses the button; gives the text of a message box shown then.
+        /// </summary>
+        public string Add(string button, string links)
+        {
+            string message = null;
+            WithDialog(() => Click("addDownloadToolStripMenuItem"), dialog =>
+            {
+                Field<Button>(dialog, "button1").PerformClick();
+                Field<TextBox>(dialog, "URLBox").Text = links;
+                Field<TextBox>(dialog, "FolderBox").Text = Folder;
+                WithDialog(() => Field<Button>(dialog, button).PerformClick(), box => message = MessageText(box));
+            });
+            return message;
+        }
+
+        /// <summary>
         /// Clicks a menu item of the main window, found by its field name.
         /// </summary>
         public void Click(string item)

@@ -538,9 +538,27 @@ namespace Raptor3
             }
         }
 
+        /// <summary>
+        /// Shows the focused row's cells under their column titles.
+        /// </summary>
         public void Properties()
         {
-            return;
+            try
+            {
+                int Num = frm.Table.FocusedItem.Index;
+                String text = "";
+
+                for(int i = 0; i < TCH.Count; i++)
+                {
+                    text += frm.Table.Columns[i].Text + ": " + frm.Table.Items[Num].SubItems[i].Text + "\r\n";
+                }
+
+                System.Windows.Forms.MessageBox.Show(text, new Ini(frm.LanguageFile).Translate("Properties"));
+            }
+            catch(System.Exception e)
+            {
+                System.Windows.Forms.MessageBox.Show(e.Message, "Error");
+            }
         }
 
         public void CopyURL()

@@ -217,6 +217,7 @@ namespace Raptor3
 
 		private void propertiesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			RapidDown.Properties();
 		}
 
 		private void exitToolStripMenuItem_Click(object sender, EventArgs e)
@@ -247,11 +248,13 @@ namespace Raptor3
 		private void toolbarToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			RapidDown.Toolbar(toolbarToolStripMenuItem.Checked);
+			new Ini("config.ini").SetKey("Toolbar", Convert.ToString(toolbarToolStripMenuItem.Checked));
 		}
 
 		private void gridToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			RapidDown.Grid();
+			new Ini("config.ini").SetKey("Grid", Convert.ToString(Table.GridLines));
 		}
 
 		private void hideRaptorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -866,6 +869,8 @@ namespace Raptor3
 			openLinkInBrowserToolStripMenuItem1.Enabled = flag;
 			copyURLToolStripMenuItem.Enabled = flag;
 			copyURLToolStripMenuItem1.Enabled = flag;
+			propertiesToolStripMenuItem.Enabled = flag;
+			propertiesToolStripMenuItem1.Enabled = flag;
 		}
 
 		//Enabled/Disabled toolbar buttons and menu items if item is selected
@@ -1119,6 +1124,7 @@ namespace Raptor3
 				}
 				ini.SetKey("Row" + Convert.ToString(i), str);
 			}
+			RapidDown.tch.SaveToFile(); //Columns' widths and visibility
 			
 			ThreadU.Abort();
 			// Thread.Abort throws ThreadStateException on a suspended thread, so ThreadS is

@@ -1,0 +1,22 @@
+using Raptor3;
+using Xunit;
+
+namespace Raptor.Tests
+{
+    public class LanguageTests
+    {
+        [Fact]
+        public void RussianRelabelsMenusColumnsAndRowsAndIsKept()
+        {
+            using (MainWindow w = new MainWindow())
+            {
+                w.Start();
+                w.Add("LaterButton", w.Link("a.bin"));
+                w.Click("russianToolStripMenuItem");
+
+                Assert.Equal(new[] { "Задания", "Имя файла", "Остановлено" }, new[] { MainWindow.Field<System.Windows.Forms.ToolStripMenuItem>(w.Form, "jobsToolStripMenuItem").Text, w.Form.Table.Columns[0].Text, w.Form.Table.Items[0].SubItems[1].Text });
+                Assert.Equal("Russian.lng", new Ini("config.ini").GetKey("LanguageFile"));
+            }
+        }
+    }
+}

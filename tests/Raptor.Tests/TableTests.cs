@@ -1,0 +1,43 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace Raptor.Tests
+{
+    public class TableTests
+    {
+        [Fact]
+        public void ViewAndJobsAreKeptOverARestart()
+        {
+            using (MainWindow w = new MainWindow())
+            {
+                w.Start();
+                w.Add("LaterButton", w.Link("a.bin"));
+                bool grid = w.Form.Table.GridLines;
+                w.Click("speedToolStripMenuItem");
+                w.Click("gridToolStripMenuItem");
+                Assert.Equal(0, w.Form.Table.Columns[5].Width);
+
+                w.Restart();
+
+                Assert.Equal(0, w.Form.Table.Columns[5].Width);
+                Assert.Equal(!grid, w.Form.Table.GridLines);
+                Assert.Equal(new[] { "a.bin", "Stopped" }, new[] { w.Form.Table.Items[0].Text, w.Form.Table.Items[0].SubItems[1].Text });
+
+                w.Click("speedToolStripMenuItem");
+                Assert.Equal(70, w.Form.Table.Columns[5].Width);
+            }
+        }
+
+        [Fact]
+        public void AColumnIsNeverNarrowerThan45()
+        {
+            using (MainWindow w = new MainWindow())
+            {
+                w.Start();
+                w.Form.Table.Columns[2].Width = 20;
+
+                Assert.Equal(45, w.Form.Table.Columns[2].Width);
+            }
+        }
+    }
+}
