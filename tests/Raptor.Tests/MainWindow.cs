@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -152,10 +153,33 @@ namespace Raptor.Tests
             return Field<string>(box, "msgbox_text");
         }
 
+        /// <summary>
+        /// Waits, ten seconds at most, for the programs the window started (update.exe) to end, so
+        /// that none of them is left asking a stopped site.
+        /// </summary>
+        private static void WaitForChildren()
+        {
+            string self = Process.GetCurrentProcess().Id.ToString();
+            Pump(() => !Directory.GetDirectories("/proc").Any(d =>
+            {
+                try
+                {
+                    string stat = File.ReadAllText(d + "/stat");
+                    string[] fields = stat.Substring(stat.LastIndexOf(')') + 2).Split(' ');
+                    return fields[1] == self && fields[0] != "Z";
+                }
+                catch (Exception)
+                {
+                    return false;
+                }
+            }), 10);
+        }
+
         public void Dispose()
         {
             if (Form != null && !Form.IsDisposed)
                 Close();
+            WaitForChildren();
             site.Stop();
             Environment.CurrentDirectory = oldDirectory;
             try
