@@ -16,6 +16,9 @@ namespace Raptor.Tests
 
                 Assert.Equal(new[] { "Задания", "Имя файла", "Остановлено" }, new[] { MainWindow.Field<System.Windows.Forms.ToolStripMenuItem>(w.Form, "jobsToolStripMenuItem").Text, w.Form.Table.Columns[0].Text, w.Form.Table.Items[0].SubItems[1].Text });
                 Assert.Equal("Russian.lng", new Ini("config.ini").GetKey("LanguageFile"));
+                string caption = null;
+                MainWindow.WithDialog(() => w.Click("addDownloadToolStripMenuItem"), dialog => caption = dialog.Text);
+                Assert.Equal("Добавить закачку...", caption);
             }
         }
     }

@@ -932,6 +932,7 @@ namespace Raptor3
 		//Language localization
 		public void Localize(string LanguageFile)
 		{
+			this.LanguageFile = LanguageFile;
 			Ini ini = new Ini(LanguageFile);
 
 			//Header localization (3rd)

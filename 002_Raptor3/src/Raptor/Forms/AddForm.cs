@@ -68,6 +68,8 @@ namespace Raptor.Forms {
                 if (e.KeyCode == Keys.Return) {
                     ChangeURLBox();
                     URLBox.Text += "\r\n";
+                    // Setting Text puts the caret at the start; the next link goes at the end.
+                    URLBox.SelectionStart = URLBox.Text.Length;
                 }
 
                 if (e.KeyCode == Keys.V) {
