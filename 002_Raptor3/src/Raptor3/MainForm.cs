@@ -80,6 +80,19 @@ namespace Raptor3
         //Set normal language after load program
         private void MainForm_Load(object sender, EventArgs e)
         {
+			// Mono raises Load again when the window comes back from the tray (ShowInTaskbar
+			// makes a new handle) and stacks its controls upside down: the window is built once,
+			// and the controls are put back in their order.
+			if (Table.Columns.Count > 0)
+			{
+				Control[] controls = new Control[Controls.Count];
+				Controls.CopyTo(controls, 0);
+				for (int i = controls.Length - 1; i >= 0; i--) controls[i].BringToFront();
+				Table.Columns[0].Width++; //Lays the table out again, header first
+				Table.Columns[0].Width--;
+				return;
+			}
+
 			Raptor.Orange(); //Restore elements (toolbar buttons)
 
 			//Create header (coloumns)
