@@ -1142,8 +1142,8 @@ namespace Raptor3
 			
 			ThreadU.Abort();
 			// Thread.Abort throws ThreadStateException on a suspended thread, so ThreadS is
-			// resumed first.
-			if (ThreadS.ThreadState == System.Threading.ThreadState.Suspended)
+			// resumed first, also when it was asked to suspend while asleep.
+			if ((ThreadS.ThreadState & (System.Threading.ThreadState.Suspended | System.Threading.ThreadState.SuspendRequested)) != 0)
 				ThreadS.Resume();
 			ThreadS.Abort();
 		}
