@@ -118,7 +118,9 @@ namespace Raptor3
 
 			//Hide Raptor
 			Ini ini = new Ini("config.ini");
-			if (Convert.ToBoolean(ini.GetKey("StartMin"))) RapidDown.HideRaptor();
+			// Hidden once the window is up: under Mono, hiding while it is being shown leaves an
+			// empty window behind.
+			if (Convert.ToBoolean(ini.GetKey("StartMin"))) BeginInvoke(new MethodInvoker(RapidDown.HideRaptor));
 
 			//Load jobs list
 			Ini iniList = new Ini("list.ini"); //Create ini file in memory
