@@ -29,6 +29,23 @@ namespace Raptor.Tests
         }
 
         [Fact]
+        public void StartMinStartsHiddenAndTheTrayShowsTheWindowAgain()
+        {
+            using (MainWindow w = new MainWindow())
+            {
+                new Raptor3.Ini("config.ini").SetKey("StartMin", "True");
+                w.Start();
+                w.Add("LaterButton", w.Link("a.bin"));
+                Assert.True(MainWindow.Pump(() => !w.Form.Visible));
+
+                w.Click("hideRaptorToolStripMenuItem1");
+                Assert.True(MainWindow.Pump(() => w.Form.Visible));
+                MainWindow.Pump(() => false, 1);
+                Assert.Equal(new[] { 10, 1 }, new[] { w.Form.Table.Columns.Count, w.Form.Table.Items.Count });
+            }
+        }
+
+        [Fact]
         public void AColumnIsNeverNarrowerThan45()
         {
             using (MainWindow w = new MainWindow())
