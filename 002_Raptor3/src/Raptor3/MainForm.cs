@@ -59,6 +59,9 @@ namespace Raptor3
 			ThreadU = new System.Threading.Thread(Raptor.Update);
 			ThreadU.Start();
 			ThreadS = new System.Threading.Thread(Raptor.Santiago);
+			// Mono cannot abort a sleeping thread that was suspended and resumed until its sleep
+			// ends; as a background thread it does not keep the program alive after Exit.
+			ThreadS.IsBackground = true;
 			ThreadS.Start();
 
 			try
