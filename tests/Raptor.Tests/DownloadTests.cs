@@ -87,6 +87,50 @@ namespace Raptor.Tests
             }
         }
 
+        [Fact]
+        public void AfterADownloadThatEndsWithinASecondMoveDownKeepsTheRows()
+        {
+            using (MainWindow w = new MainWindow(rate: 100000))
+            {
+                SiteFile(w, "t1.bin", 1000);
+                SiteFile(w, "t2.bin", 20000);
+                w.Start();
+                w.Add("LaterButton", w.Link("t1.bin"));
+                w.Add("StartNowButton", w.Link("t2.bin"));
+                Assert.True(MainWindow.Pump(() => Status(w, 1) == "Completed"));
+                MainWindow.Pump(() => false, 2);
+
+                w.Form.Table.Items[0].Selected = true;
+                w.Form.Table.Items[0].Focused = true;
+                w.Click("moveDownToolStripMenuItem");
+                MainWindow.Pump(() => false, 2);
+
+                Assert.Equal(new[] { "t2.bin", "Completed", "100%", "t1.bin", "Stopped" }, new[] { w.Form.Table.Items[0].Text, Status(w, 0), w.Form.Table.Items[0].SubItems[4].Text, w.Form.Table.Items[1].Text, Status(w, 1) });
+            }
+        }
+
+        [Fact]
+        public void DeletingTheDownloadingRowStartsTheNextOne()
+        {
+            using (MainWindow w = new MainWindow(rate: 50000))
+            {
+                SiteFile(w, "z1.bin", 600000);
+                byte[] z2 = SiteFile(w, "z2.bin", 50000);
+                w.Start();
+                w.Add("StartNowButton", w.Link("z1.bin") + "\r\n" + w.Link("z2.bin"));
+                Assert.True(MainWindow.Pump(() => w.Form.ToolBarLabel.Text == "Downloading the file..."));
+                MainWindow.Pump(() => false, 2);
+
+                w.Form.Table.Items[0].Selected = true;
+                w.Click("deleteToolStripMenuItem");
+                MainWindow.Pump(() => false, 3);
+
+                Assert.Equal(new[] { "z2.bin", "Downloading" }, new[] { w.Form.Table.Items[0].Text, Status(w, 0) });
+                Assert.True(MainWindow.Pump(() => Status(w, 0) == "Completed", 60));
+                Assert.Equal(z2, File.ReadAllBytes(Path.Combine(w.Folder, "z2.bin")));
+            }
+        }
+
         private static DownParam Progress(long received, long total, int seconds)
         {
             ConstructorInfo constructor = typeof(DownloadProgressChangedEventArgs).GetConstructors(BindingFlags.Instance | BindingFlags.NonPublic)[0];

@@ -356,12 +356,13 @@ namespace Raptor3
                 {
                     if(frm.Table.Items[i].SubItems[1].Text == frm.Row.StatusText(RowStyle.Status.Downloading))
                     {
-                        // Removing the active row flags a restart, and the next Waiting row is
-                        // promoted. Removing any other row still shifts indices, so DownRow is
-                        // resynced.
-                        frm.RapidMod.r_restart = true;
+                        // Removing the active row stops its module, which is left with no row
+                        // (DownRow -1), and the next Waiting row is promoted. Removing any other
+                        // row still shifts indices, so DownRow is resynced.
+                        frm.RapidMod.r_stop = true;
 
                         frm.Table.Items.RemoveAt(i);
+                        frm.RapidDown.MaybeChange();
                         frm.RapidDown.SetDownload();
                     }
                     else

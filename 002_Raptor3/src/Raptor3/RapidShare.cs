@@ -247,8 +247,9 @@ namespace Raptor3
         // Загрузка завершена (успешно, с ошибкой или отменена)
         void httpClient_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            // Stops the per-tick table refresh, so the final values are written here instead.
-            r_downstart = false;
+            // Stops the per-tick table refresh, so the final values are written here instead; r_down
+            // too, for a file that ends before the tick that would start the refresh.
+            r_down = false; r_downstart = false;
             if (e.Cancelled)
             {
                 ((MainForm)frm).RapidDown.ChangeStatus(RowStyle.Status.Stoped, DownRow);
@@ -292,7 +293,8 @@ namespace Raptor3
             // it keeps dropping below zero, so nothing fires again until a handler sets a new
             // count.
             SecTimerCount--; DownloadCount++;
-            if (r_downstart)
+            // A row of -1 is a module whose row was deleted: it refreshes nothing.
+            if (r_downstart && DownRow >= 0)
             {
                 ((MainForm)frm).RapidDown.ChangeField(TCH.TCHType.FileSize, dp.GetFileSize(), DownRow);
                 ((MainForm)frm).RapidDown.ChangeField(TCH.TCHType.Received, dp.GetReceived(), DownRow);
