@@ -1151,6 +1151,8 @@ namespace Raptor3
 			if ((ThreadS.ThreadState & (System.Threading.ThreadState.Suspended | System.Threading.ThreadState.SuspendRequested)) != 0)
 				ThreadS.Resume();
 			ThreadS.Abort();
+			// A tray icon still shown when the program ends keeps Mono's process alive.
+			TrayIcon.Visible = false;
 		}
 
 		private void TrayIcon_MouseDoubleClick(object sender, MouseEventArgs e)
