@@ -36,7 +36,8 @@ namespace Update
             {
                 LoadLocalCopy();
 
-                string Value = Raptor.FilterS(LocalCopy, key + "=", ";\r\n");
+                // A key counts only at the start of a line, not as the tail of another key or value.
+                string Value = Raptor.FilterS("\n" + LocalCopy, "\n" + key + "=", ";\r\n");
 
                 return Value;
             }
@@ -52,7 +53,7 @@ namespace Update
             {
                 LoadLocalCopy();
 
-                if (LocalCopy.Contains(key))
+                if (("\n" + LocalCopy).Contains("\n" + key + "="))
                 {
                     RemoveKey(key);
                 }
@@ -73,7 +74,8 @@ namespace Update
             {
                 LoadLocalCopy();
 
-                int Start = LocalCopy.IndexOf(key);
+                // "\n" + key + "=" in "\n" + LocalCopy starts where the key's line starts in LocalCopy.
+                int Start = ("\n" + LocalCopy).IndexOf("\n" + key + "=");
 
                 string Part_1 = LocalCopy.Substring(0, Start);
                 LocalCopy = LocalCopy.Substring(Start);
@@ -133,6 +135,8 @@ namespace Update
             catch
             {
                 MessageBox.Show("Can't Load Configuration File", "Configuration File Error");
+                // The caller stops too, so no older copy is saved over the file.
+                throw;
             }
         }
 

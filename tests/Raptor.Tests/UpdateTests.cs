@@ -41,11 +41,15 @@ namespace Raptor.Tests
         {
             using (MainWindow w = new MainWindow())
             {
+                // The check's address holds "Version" and stands before the Version key.
+                string check = "http://127.0.0.1:" + w.Port + "/Version/version.txt";
+                new Ini("config.ini").SetKey("UpdateCheck", check);
+                new Ini("config.ini").SetKey("Version", "0104");
                 Update(w, "V0105");
 
                 Assert.True(MainWindow.Pump(() => File.Exists("mark.txt")));
                 Assert.Equal("new version", File.ReadAllText("new.txt"));
-                Assert.Equal("0105", new Ini("config.ini").GetKey("Version"));
+                Assert.Equal(new[] { "0105", check }, new[] { new Ini("config.ini").GetKey("Version"), new Ini("config.ini").GetKey("UpdateCheck") });
             }
         }
 
