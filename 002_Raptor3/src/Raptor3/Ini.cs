@@ -53,8 +53,9 @@ namespace Raptor3
             {
                 LoadLocalCopy();
                 // A missing key, or a missing file, gives an empty string; callers treat "" as
-                // "not set".
-                string val = Raptor.FilterS(LocalCopy, key + "=", ";\r\n");
+                // "not set". A key counts only at the start of a line, so the tail of a longer key
+                // or a value is not taken for it.
+                string val = Raptor.FilterS("\n" + LocalCopy, "\n" + key + "=", ";\r\n");
                 return val;
             }
             catch
@@ -74,9 +75,8 @@ namespace Raptor3
             {
                 LoadLocalCopy();
 
-                // Contains matches the key anywhere in the text, and RemoveKey then cuts from its
-                // first occurrence.
-                if (LocalCopy.Contains(key)) { RemoveKey(key); }
+                // The key is matched at the start of a line, as RemoveKey cuts it.
+                if (("\n" + LocalCopy).Contains("\n" + key + "=")) { RemoveKey(key); }
                 // A changed key is removed and appended at the end, so entry order shifts after
                 // every set.
                 LocalCopy += key + "=" + value + ";\r\n";
@@ -99,7 +99,9 @@ namespace Raptor3
             {
                 LoadLocalCopy();
 
-                int place1 = LocalCopy.IndexOf(key);
+                // The entry's place: "\n" + key + "=" found in "\n" + LocalCopy starts where the key
+                // starts in LocalCopy.
+                int place1 = ("\n" + LocalCopy).IndexOf("\n" + key + "=");
                 string s1 = LocalCopy.Substring(0, place1);
                 LocalCopy = LocalCopy.Substring(place1);
                 int place2 = LocalCopy.IndexOf(";\r\n");
@@ -165,6 +167,8 @@ namespace Raptor3
             catch
             {
                 MessageBox.Show("Can't Load Configuration File", "Configuration File Error");
+                // The caller stops too, so no older copy is saved over the file.
+                throw;
             }
         }
 
@@ -174,9 +178,8 @@ namespace Raptor3
         {
             try
             {
-                // Truncate needs the file to exist already; on a first save it is normally created
-                // by an earlier load.
-                fs = new FileStream(FileName, FileMode.Truncate, FileAccess.Write);
+                // Create empties the file, or makes it when there is none yet (Clear on a new file).
+                fs = new FileStream(FileName, FileMode.Create, FileAccess.Write);
                 sw = new StreamWriter(fs, Encoding.Default);
 
                 if (crypted) LocalCopy = CryptLC();
