@@ -11,7 +11,8 @@ namespace Raptor.Tests
             using (MainWindow w = new MainWindow())
             {
                 w.Start();
-                w.Add("LaterButton", w.Link("a.bin"));
+                // The first row's cells hold the second row's key, "Row1".
+                w.Add("LaterButton", w.Link("Row1.bin") + "\r\n" + w.Link("a.bin"));
                 bool grid = w.Form.Table.GridLines;
                 w.Click("speedToolStripMenuItem");
                 w.Click("gridToolStripMenuItem");
@@ -21,10 +22,27 @@ namespace Raptor.Tests
 
                 Assert.Equal(0, w.Form.Table.Columns[5].Width);
                 Assert.Equal(!grid, w.Form.Table.GridLines);
-                Assert.Equal(new[] { "a.bin", "Stopped" }, new[] { w.Form.Table.Items[0].Text, w.Form.Table.Items[0].SubItems[1].Text });
+                Assert.Equal(new[] { "Row1.bin", "Stopped", "a.bin" }, new[] { w.Form.Table.Items[0].Text, w.Form.Table.Items[0].SubItems[1].Text, w.Form.Table.Items[1].Text });
 
                 w.Click("speedToolStripMenuItem");
                 Assert.Equal(70, w.Form.Table.Columns[5].Width);
+            }
+        }
+
+        [Fact]
+        public void ColumnsInASavedOrderKeepTheirTitlesAndWidths()
+        {
+            using (MainWindow w = new MainWindow())
+            {
+                w.Start();
+                w.Close();
+                new Raptor3.Ini("State.ini").SetKey("pos0", "1");
+                new Raptor3.Ini("State.ini").SetKey("pos1", "0");
+                w.Start();
+                w.Restart();
+
+                ColumnHeader[] columns = { w.Form.Table.Columns[0], w.Form.Table.Columns[1] };
+                Assert.Equal(new object[] { "Status", 100, "File Name", 200 }, new object[] { columns[0].Text, columns[0].Width, columns[1].Text, columns[1].Width });
             }
         }
 

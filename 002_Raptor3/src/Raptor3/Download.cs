@@ -195,17 +195,17 @@ namespace Raptor3
 
         public void Column(TCH.TCHType column)
         {
-            if(!tch._visible[(tch.TCHPosition(column))])
+            if(!tch._visible[tch.TypeIndex(column)])
             {
-                tch._visible[tch.TCHPosition(column)] = true;
-                frm.Table.Columns[tch.TCHPosition(column)].Width = tch._width[tch.TCHPosition(column)];
+                tch._visible[tch.TypeIndex(column)] = true;
+                frm.Table.Columns[tch.TCHPosition(column)].Width = tch._width[tch.TypeIndex(column)];
             }
             else
             {
                 // The width is saved before it is set to 0, so showing the column again restores
                 // the user's width.
-                tch._width[tch.TCHPosition(column)] = frm.Table.Columns[tch.TCHPosition(column)].Width;
-                tch._visible[tch.TCHPosition(column)] = false;
+                tch._width[tch.TypeIndex(column)] = frm.Table.Columns[tch.TCHPosition(column)].Width;
+                tch._visible[tch.TypeIndex(column)] = false;
                 frm.Table.Columns[tch.TCHPosition(column)].Width = 0;
             }
         }
@@ -216,9 +216,9 @@ namespace Raptor3
 
             // The width is recorded only while the column is visible. Otherwise the 0 used to hide
             // it would overwrite the saved width.
-            if(tch._visible[tch.TCHPosition(tch.Position(num))])
+            if(tch._visible[tch.TypeIndex(tch.Position(num))])
             {
-                tch._width[tch.TCHPosition(tch.Position(num))] = w;
+                tch._width[tch.TypeIndex(tch.Position(num))] = w;
             }
         }
 

@@ -581,34 +581,34 @@ namespace Raptor3
 
 		private void SettingsButton_MouseEnter(object sender, EventArgs e)
 		{
-			SettingsButton.Image = Resources.helpover;
+			SettingsButton.Image = Resources.settingsover;
 		}
 
 		private void SettingsButton_MouseDown(object sender, MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left)
-				SettingsButton.Image = Resources.helppush;
+				SettingsButton.Image = Resources.settingspush;
 		}
 
 		private void SettingsButton_MouseHover(object sender, EventArgs e)
 		{
-			SettingsButton.Image = Resources.helpover;
+			SettingsButton.Image = Resources.settingsover;
 		}
 
 		private void SettingsButton_MouseLeave(object sender, EventArgs e)
 		{
-			SettingsButton.Image = Resources.helpact;
+			SettingsButton.Image = Resources.settingsact;
 		}
 
 		private void SettingsButton_MouseMove(object sender, MouseEventArgs e)
 		{
-			if (e.Button == MouseButtons.Left) SettingsButton.Image = Resources.helppush;
-			if (e.Button == MouseButtons.None) SettingsButton.Image = Resources.helpover;
+			if (e.Button == MouseButtons.Left) SettingsButton.Image = Resources.settingspush;
+			if (e.Button == MouseButtons.None) SettingsButton.Image = Resources.settingsover;
 		}
 
 		private void SettingsButton_MouseUp(object sender, MouseEventArgs e)
 		{
-			SettingsButton.Image = Resources.helpover;
+			SettingsButton.Image = Resources.settingsover;
 		}
 
 		private void HELPButton_MouseClick(object sender, MouseEventArgs e)
@@ -619,34 +619,34 @@ namespace Raptor3
 
 		private void HELPButton_MouseEnter(object sender, EventArgs e)
 		{
-			HELPButton.Image = Resources.settingsover;
+			HELPButton.Image = Resources.helpover;
 		}
 
 		private void HELPButton_MouseDown(object sender, MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left)
-				HELPButton.Image = Resources.settingspush;
+				HELPButton.Image = Resources.helppush;
 		}
 
 		private void HELPButton_MouseHover(object sender, EventArgs e)
 		{
-			HELPButton.Image = Resources.settingsover;
+			HELPButton.Image = Resources.helpover;
 		}
 
 		private void HELPButton_MouseLeave(object sender, EventArgs e)
 		{
-			HELPButton.Image = Resources.settingsact;
+			HELPButton.Image = Resources.helpact;
 		}
 
 		private void HELPButton_MouseMove(object sender, MouseEventArgs e)
 		{
-			if (e.Button == MouseButtons.Left) HELPButton.Image = Resources.settingspush;
-			if (e.Button == MouseButtons.None) HELPButton.Image = Resources.settingsover;
+			if (e.Button == MouseButtons.Left) HELPButton.Image = Resources.helppush;
+			if (e.Button == MouseButtons.None) HELPButton.Image = Resources.helpover;
 		}
 
 		private void HELPButton_MouseUp(object sender, MouseEventArgs e)
 		{
-			HELPButton.Image = Resources.settingsover;
+			HELPButton.Image = Resources.helpover;
 		}
 
 		/// <summary>
@@ -797,29 +797,29 @@ namespace Raptor3
 		private void HeaderMenu_Opening(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			//Set checkboxes after header menu opened
-			statusToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.Status)];
-			fileSizeToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.FileSize)];
-			receivedToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.Received)];
-			percentageToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.PercentageCompleted)];
-			speedToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.Speed)];
-			elapsedToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.Elapsed)];
-			remainingToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.Remaining)];
-			uRLToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.URL)];
-			folderToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.Folder)];
+			statusToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.Status)];
+			fileSizeToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.FileSize)];
+			receivedToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.Received)];
+			percentageToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.PercentageCompleted)];
+			speedToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.Speed)];
+			elapsedToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.Elapsed)];
+			remainingToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.Remaining)];
+			uRLToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.URL)];
+			folderToolStripMenuItem1.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.Folder)];
 		}
 
 		private void columnsToolStripMenuItem_DropDownOpening(object sender, EventArgs e)
 		{
 			//Set checkboxes after header menu opened
-			statusToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.Status)];
-			fileSizeToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.FileSize)];
-			receivedToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.Received)];
-			percentageToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.PercentageCompleted)];
-			speedToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.Speed)];
-			elapsedToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.Elapsed)];
-			remainingToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.Remaining)];
-			uRLToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.URL)];
-			folderToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TCHPosition(TCH.TCHType.Folder)];
+			statusToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.Status)];
+			fileSizeToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.FileSize)];
+			receivedToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.Received)];
+			percentageToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.PercentageCompleted)];
+			speedToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.Speed)];
+			elapsedToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.Elapsed)];
+			remainingToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.Remaining)];
+			uRLToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.URL)];
+			folderToolStripMenuItem.Checked = RapidDown.tch._visible[RapidDown.tch.TypeIndex(TCH.TCHType.Folder)];
 		}
 
 		//Functions for toolbar buttons enabled/disabled
@@ -954,16 +954,16 @@ namespace Raptor3
 			Ini ini = new Ini(LanguageFile);
 
 			//Header localization (3rd)
-			RapidDown.tch._text[RapidDown.tch.TCHPosition(TCH.TCHType.FileName)] = ini.Translate("FileName");
-			RapidDown.tch._text[RapidDown.tch.TCHPosition(TCH.TCHType.Status)] = ini.Translate("Status");
-			RapidDown.tch._text[RapidDown.tch.TCHPosition(TCH.TCHType.FileSize)] = ini.Translate("FileSize");
-			RapidDown.tch._text[RapidDown.tch.TCHPosition(TCH.TCHType.Received)] = ini.Translate("Received");
-			RapidDown.tch._text[RapidDown.tch.TCHPosition(TCH.TCHType.PercentageCompleted)] = ini.Translate("Percentage");
-			RapidDown.tch._text[RapidDown.tch.TCHPosition(TCH.TCHType.Speed)] = ini.Translate("Speed");
-			RapidDown.tch._text[RapidDown.tch.TCHPosition(TCH.TCHType.Elapsed)] = ini.Translate("Elapsed");
-			RapidDown.tch._text[RapidDown.tch.TCHPosition(TCH.TCHType.Remaining)] = ini.Translate("Remaining");
-			RapidDown.tch._text[RapidDown.tch.TCHPosition(TCH.TCHType.URL)] = ini.Translate("URL");
-			RapidDown.tch._text[RapidDown.tch.TCHPosition(TCH.TCHType.Folder)] = ini.Translate("Folder");
+			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.FileName)] = ini.Translate("FileName");
+			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.Status)] = ini.Translate("Status");
+			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.FileSize)] = ini.Translate("FileSize");
+			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.Received)] = ini.Translate("Received");
+			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.PercentageCompleted)] = ini.Translate("Percentage");
+			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.Speed)] = ini.Translate("Speed");
+			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.Elapsed)] = ini.Translate("Elapsed");
+			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.Remaining)] = ini.Translate("Remaining");
+			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.URL)] = ini.Translate("URL");
+			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.Folder)] = ini.Translate("Folder");
 			RapidDown.tch.SaveToFile(); //Save localization to header.ini
 
 			//Show translated header

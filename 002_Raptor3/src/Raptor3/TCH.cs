@@ -141,8 +141,8 @@ namespace Raptor3
 		}
 
 		/// <summary>
-		/// Visible columns are kept at least 45 wide and the result is stored, so 30 becomes 45 and
-		/// 120 stays 120. Hidden columns report 0 and keep their stored width.
+		/// Visible columns are kept at least 45 wide and the result is stored under the column's type,
+		/// so 30 becomes 45 and 120 stays 120. Hidden columns report 0 and keep their stored width.
 		/// </summary>
 		public int NormalizeWidth(TCHType column,int width)
 		{
@@ -150,9 +150,9 @@ namespace Raptor3
 			if (Visible(column))
 			{
 				if (width < 45)
-					{ret = 45;_width[TCHPosition(column)]=45;}
+					{ret = 45;_width[TypeIndex(column)]=45;}
 				else
-					{ret = width;_width[TCHPosition(column)]=width;}
+					{ret = width;_width[TypeIndex(column)]=width;}
 			}
 			else
 				{ret = 0;}
