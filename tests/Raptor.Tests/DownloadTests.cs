@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Raptor3;
@@ -58,6 +61,66 @@ namespace Raptor.Tests
                 w.Add("StartNowButton", "http://127.0.0.1:" + MainWindow.FreePort() + "/files/1/a.bin.html");
                 Assert.True(MainWindow.Pump(() => Status(w, 1) == "Error"));
                 Assert.Equal("Error: the page could not be loaded", w.Form.ToolBarLabel.Text);
+            }
+        }
+
+        /// <summary>
+        /// Answers each path of the map with its text, on a free port: a site whose Free page is
+        /// not the stand-in site's.
+        /// </summary>
+        private static HttpListener Pages(int port, Dictionary<string, string> pages)
+        {
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            new Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext context;
+                    try
+                    {
+                        context = listener.GetContext();
+                    }
+                    catch (Exception)
+                    {
+                        return;
+                    }
+                    byte[] data = Encoding.UTF8.GetBytes(pages[context.Request.Url.AbsolutePath]);
+                    context.Response.ContentLength64 = data.Length;
+                    context.Response.OutputStream.Write(data, 0, data.Length);
+                    context.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+            return listener;
+        }
+
+        [Fact]
+        public void AFreePageThatFailsOrLacksTheCountdownOrLinkEndsInErrorAndASilentFileWaits()
+        {
+            using (MainWindow w = new MainWindow())
+            {
+                TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
+                silent.Start();
+                string site = "http://127.0.0.1:" + MainWindow.FreePort();
+                Func<string, string> form = action => "<form id=\"ff\" action=\"" + action + "\" method=\"post\">";
+                Dictionary<string, string> pages = new Dictionary<string, string>
+                {
+                    { "/files/1/a.bin.html", form("http://127.0.0.1:" + MainWindow.FreePort() + "/free") },
+                    { "/files/1/b.bin.html", form(site + "/free/b") }, { "/free/b", "The site is closed." },
+                    { "/files/1/c.bin.html", form(site + "/free/c") }, { "/free/c", "<script>var c=0;</script>" },
+                    { "/files/1/d.bin.html", form(site + "/free/d") },
+                    { "/free/d", "var c=0; checked type=\"radio\" name=\"mirror\" onclick=\"document.dlf.action=\\'http://127.0.0.1:" + ((IPEndPoint)silent.LocalEndpoint).Port + "/d.bin\\';" },
+                };
+                HttpListener listener = Pages(new Uri(site).Port, pages);
+                w.Start();
+                w.Add("StartNowButton", string.Join("\r\n", new[] { "a", "b", "c", "d" }.Select(name => site + "/files/1/" + name + ".bin.html")));
+
+                Assert.True(MainWindow.Pump(() => w.Form.ToolBarLabel.Text == "Downloading the file...", 60));
+                MainWindow.Pump(() => false, 3);
+                Assert.Equal(new[] { "Error", "Error", "Error", "Downloading" }, new[] { Status(w, 0), Status(w, 1), Status(w, 2), Status(w, 3) });
+                listener.Close();
+                silent.Stop();
             }
         }
 
@@ -145,6 +208,7 @@ namespace Raptor.Tests
             DownParam dp = Progress(2621440, 10485760, 20);
 
             Assert.Equal(new[] { "10.00 MB", "2.50 MB", "25.00%", "00:00:20", "00:01:00" }, new[] { dp.GetFileSize(), dp.GetReceived(), dp.GetPercentageCompleted(), dp.GetElapsed(), dp.GetRemaining() });
+            Assert.Equal("00:00:00", Progress(0, 1000, 1).GetRemaining());
             Assert.Equal("121.90 KB/s", dp.GetSpeed());
             Assert.Equal("500.00  B/s", Progress(500, 1000, 0).GetSpeed());
             Assert.Equal(new[] { "512.00  B", "1.00 KB", "1.50 MB" }, new[] { DownParam.ConvertSize(512), DownParam.ConvertSize(1024), DownParam.ConvertSize(1572864) });
@@ -156,6 +220,7 @@ namespace Raptor.Tests
             Assert.Equal("http://x/free", Raptor3.Raptor.FilterS("<form id=\"ff\" action=\"http://x/free\" method=\"post\">", "action=\"", "\" method"));
             Assert.Equal("", Raptor3.Raptor.FilterS("var d=5;", "var c=", ";"));
             Assert.Equal("", Raptor3.Raptor.FilterS("var c=5", "var c=", ";"));
+            Assert.Equal("x", Raptor3.Raptor.FilterS("a href=\"x\"", "href=\"", "\""));
         }
     }
 }

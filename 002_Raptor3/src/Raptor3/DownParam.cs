@@ -99,8 +99,8 @@ namespace Raptor3
         public string GetRemaining()
         {
             // Projects total time at the average rate and subtracts elapsed: 10 MB total, 2.5 MB
-            // received in 20 s gives 80 - 20 = 60 s.
-            long seconds = (_bytesToReceive * _time) / _bytesReceived - _time;
+            // received in 20 s gives 80 - 20 = 60 s. Before the first byte there is no rate: 0.
+            long seconds = _bytesReceived == 0 ? 0 : (_bytesToReceive * _time) / _bytesReceived - _time;
 
             return ConvertTime(seconds);
         }
@@ -121,7 +121,7 @@ namespace Raptor3
             }
             if (bytes >= 1024 && bytes < 1048576)
             {
-                MB = bytes / 1024;
+                MB = bytes / 1024.0;
                 result = String.Format("{0:0.00 KB}", MB);
             }
             if (bytes >= 1048576)
@@ -149,12 +149,12 @@ namespace Raptor3
             {
                 result = String.Format("{0:0.00  B/s}", speed);
             }
-            if (speed > 1024 && speed < 1048576)
+            if (speed >= 1024 && speed < 1048576)
             {
                 speed /= 1024;
                 result = String.Format("{0:0.00 KB/s}", speed);
             }
-            if (speed > 1048576)
+            if (speed >= 1048576)
             {
                 speed /= 1024 * 1024;
                 result = String.Format("{0:0.00 MB/s}", speed);

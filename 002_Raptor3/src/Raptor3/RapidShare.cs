@@ -126,7 +126,9 @@ namespace Raptor3
                     Uri URI = new Uri(URL);
                     httpClient.DownloadDataAsync(URI);
                     // The result is handled asynchronously on the UI thread; nothing after this
-                    // line may depend on the page.
+                    // line may depend on the page. Start runs again on this client after a wait, so
+                    // the handler is taken off before it is added.
+                    httpClient.DownloadDataCompleted -= new System.Net.DownloadDataCompletedEventHandler(httpClient_DownloadDataCompleted);
                     httpClient.DownloadDataCompleted += new System.Net.DownloadDataCompletedEventHandler(httpClient_DownloadDataCompleted);
                 }
             }
@@ -179,11 +181,14 @@ namespace Raptor3
             byte[] result = System.Text.Encoding.Default.GetBytes(sd);
             Uri URI = new Uri(r_Address2);
             httpClient.UploadDataAsync(URI, "POST", result);
+            httpClient.UploadDataCompleted -= new System.Net.UploadDataCompletedEventHandler(httpClient_UploadDataCompleted);
             httpClient.UploadDataCompleted += new System.Net.UploadDataCompletedEventHandler(httpClient_UploadDataCompleted);
         }
         // Выжатие (или не очень) специального числа с данной страницы
         void httpClient_UploadDataCompleted(object sender, UploadDataCompletedEventArgs e)
         {
+            // A failed post ends the row as a failed page does.
+            if (e.Error != null) { Failed("Error404"); return; }
             string R = System.Text.Encoding.Default.GetString(e.Result);
 
             // The page's "var c=" value is the site's countdown in seconds before the link may be
@@ -209,12 +214,16 @@ namespace Raptor3
                     r_minute = true;
                     return;
                 }
+                // Neither a countdown nor a known message: no link can be had.
+                Failed("ErrorFileNotFound");
+                return;
             }
             int Sec = Convert.ToInt32(SecString);
 
             // The doubled backslashes match a literal \' in the page, since the mirror address
             // sits inside a quoted script string.
             r_Address3 = Raptor.FilterS(R, "checked type=\"radio\" name=\"mirror\" onclick=\"document.dlf.action=\\'", "\\';");
+            if (r_Address3 == "") { Failed("ErrorFileNotFound"); return; }
             random = new Random();
 
             // The link is taken only after the site's countdown plus 1 to 4 seconds; e.g. c=45
@@ -223,6 +232,15 @@ namespace Raptor3
             r_waitforlink = true;
         }
         
+        // Ends the row in Error with the message, and the next Waiting row starts.
+        void Failed(string message)
+        {
+            ((MainForm)frm).ToolBarLabel.Text = lang.Translate(message);
+            Raptor.Red();
+            ((MainForm)frm).RapidDown.ChangeStatus(RowStyle.Status.Error, DownRow);
+            ((MainForm)Raptor.frm).RapidDown.SetDownload();
+        }
+
         // Загрузка
         void Download()
         {
@@ -230,7 +248,9 @@ namespace Raptor3
             Raptor.Green();
 
             Uri URI = new Uri(r_Address3);
+            httpClient.DownloadProgressChanged -= new DownloadProgressChangedEventHandler(httpClient_DownloadProgressChanged);
             httpClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(httpClient_DownloadProgressChanged);
+            httpClient.DownloadFileCompleted -= new AsyncCompletedEventHandler(httpClient_DownloadFileCompleted);
             httpClient.DownloadFileCompleted += new AsyncCompletedEventHandler(httpClient_DownloadFileCompleted);
             httpClient.DownloadFileAsync(URI, Folder + FileName);
             // The next tick resets DownloadCount, so elapsed time counts from the start of the
@@ -293,8 +313,9 @@ namespace Raptor3
             // it keeps dropping below zero, so nothing fires again until a handler sets a new
             // count.
             SecTimerCount--; DownloadCount++;
-            // A row of -1 is a module whose row was deleted: it refreshes nothing.
-            if (r_downstart && DownRow >= 0)
+            // A row of -1 is a module whose row was deleted: it refreshes nothing. Nor does a file
+            // whose first progress has not come yet.
+            if (r_downstart && DownRow >= 0 && dp != null)
             {
                 ((MainForm)frm).RapidDown.ChangeField(TCH.TCHType.FileSize, dp.GetFileSize(), DownRow);
                 ((MainForm)frm).RapidDown.ChangeField(TCH.TCHType.Received, dp.GetReceived(), DownRow);
@@ -310,8 +331,9 @@ namespace Raptor3
                 r_stop = false; r_pushbutton = false; r_ipfailed = false; r_waitforlink = false; r_down = false; r_minute = false;
                 ((MainForm)frm).RapidDown.ChangeStatus(RowStyle.Status.Stoped, DownRow);
                 httpClient.CancelAsync();
-                httpClient.Dispose();
+                // Dispose raises Disposed, so the handler goes on first.
                 httpClient.Disposed += new EventHandler(httpClient_Disposed);
+                httpClient.Dispose();
             }
             else if (r_restart)
             {

@@ -75,11 +75,11 @@ namespace Raptor3
             {
                 string res;
                 int n = data.IndexOf(start);
-                // A missing start gives n = -1, which makes this IndexOf throw and return ""; a
-                // missing finish gives nn = -1 and also "".
-                int nn = data.IndexOf(finish, n);
+                // The finish is looked for after the start, so a finish that also stands inside the
+                // start is not taken for it. A missing start or finish gives "".
+                int nn = data.IndexOf(finish, n + start.Length);
                 int L = start.Length;
-                if (nn < n)
+                if (n < 0 || nn < 0)
                     res = "";
                 else
                     res = data.Substring(n + L, nn - n - L);
