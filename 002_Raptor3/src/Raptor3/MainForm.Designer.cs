@@ -826,7 +826,7 @@ namespace Raptor3
 			// 
 			// SettingsButton
 			// 
-			this.SettingsButton.Image = global::Raptor3.Properties.Resources.helpact;
+			this.SettingsButton.Image = global::Raptor3.Properties.Resources.settingsact;
 			this.SettingsButton.Location = new System.Drawing.Point(241, 26);
 			this.SettingsButton.Name = "SettingsButton";
 			this.SettingsButton.Size = new System.Drawing.Size(46, 46);
@@ -842,7 +842,7 @@ namespace Raptor3
 			// 
 			// HELPButton
 			// 
-			this.HELPButton.Image = global::Raptor3.Properties.Resources.settingsact;
+			this.HELPButton.Image = global::Raptor3.Properties.Resources.helpact;
 			this.HELPButton.Location = new System.Drawing.Point(293, 26);
 			this.HELPButton.Name = "HELPButton";
 			this.HELPButton.Size = new System.Drawing.Size(46, 46);
