@@ -40,7 +40,7 @@ namespace Raptor3
 		}
 		public Ini2(string Pass)
 		{
-			_useCrypt = false;
+			_useCrypt = true;
 			_useBlock = false;
 			_cryptPass = Pass;
 		}
@@ -209,8 +209,8 @@ namespace Raptor3
 				// without writing anything.
 				fs = new FileStream(FileName, FileMode.Truncate, FileAccess.Write);
 				sw = new StreamWriter(fs, Encoding.Default);
-				if (_useCrypt) _fileCopy = Crypt();
-				sw.Write(_fileCopy);
+				// The file gets the scrambled text; the copy in memory stays readable.
+				sw.Write(_useCrypt ? Crypt() : _fileCopy);
 				sw.Close();
 				fs.Close();
 				return true;

@@ -117,10 +117,10 @@ namespace Raptor.Forms {
         }
 
         private void AddDownload(bool now) {
-            // If the folder cannot be created, the method returns and the dialog stays open with
+            // If the folder cannot be created, the user is told why, and the dialog stays open with
             // nothing queued.
             try { if (!System.IO.Directory.Exists(FolderBox.Text)) System.IO.Directory.CreateDirectory(FolderBox.Text); }
-            catch (Exception) { return; }
+            catch (Exception ex) { MessageBox.Show(ex.Message, "Raptor"); return; }
 
             bool badLinks = false;
             int linksNum = URLBox.Lines.Length;

@@ -129,6 +129,8 @@ namespace Raptor.Forms
 			{
 				if( components != null )
 					components.Dispose();
+				if( this.audio != null )
+					this.audio.Dispose();
 			}
 
             base.Dispose(disposing);
@@ -1658,6 +1660,8 @@ namespace Raptor.Forms
 			this.checkBoxOCA.Checked = RaptorSettings.Main.FloatingBoxOnCompletedAll;
 
 			this.checkBoxUS.Checked = RaptorSettings.Sound.UseSounds;
+			// Unchecked raises no CheckedChanged, so the sound list follows the box here too.
+			this.panel1.Enabled = this.checkBoxUS.Checked;
 
 			this.listView1.Items[0].Checked = RaptorSettings.Sound.UseRaptorStartupSound;
 			this.listView1.Items[1].Checked = RaptorSettings.Sound.UseRaptorExitSound;
@@ -1719,11 +1723,12 @@ namespace Raptor.Forms
 			RaptorSettings.Main.UserLogFile = this.textBoxLF.Text;
 			try
 			{
-				// Text that is not a number leaves the stored age unchanged instead of failing the
-				// save.
+				// Text that is not a number, or too large a number, leaves the stored age unchanged
+				// instead of failing the save.
 				RaptorSettings.Main.UserLogAge = Convert.ToInt32( this.textBoxD.Text, CultureInfo.InvariantCulture );
 			}
 			catch( FormatException ) { }
+			catch( OverflowException ) { }
 			RaptorSettings.Main.CheckForUpdate = this.checkBoxCFU.Checked;
 		}
 
@@ -1799,6 +1804,7 @@ namespace Raptor.Forms
 				RaptorSettings.Connection.ProxyPort = Convert.ToInt32( this.textBoxPP.Text, CultureInfo.InvariantCulture );
 			}
 			catch( FormatException ) { }
+			catch( OverflowException ) { }
 			RaptorSettings.Connection.UserName = this.textBoxUN.Text;
 			RaptorSettings.Connection.Password = this.textBoxPW.Text;
 
