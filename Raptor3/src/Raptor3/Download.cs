@@ -224,7 +224,7 @@ namespace Raptor3
 
         public void ColumnPositionChange()
         {
-            for(int i = 0; i < 10; i ++)
+            for(int i = 0; i < TCH.Count; i ++)
             {
             }
         }
@@ -233,7 +233,7 @@ namespace Raptor3
         {
             // The array has 10 slots, one per column. Columns not set here stay null and show as
             // empty cells. link must not be null.
-            DownString = new String[10];
+            DownString = new String[TCH.Count];
 
             DownString[tch.TCHPosition(TCH.TCHType.FileName)] = FileName;
             DownString[tch.TCHPosition(TCH.TCHType.URL)] = link.AbsoluteUri;

@@ -99,7 +99,7 @@ namespace Raptor3
 			Raptor.Orange(); //Restore elements (toolbar buttons)
 
 			//Create header (coloumns)
-			for (int i = 0; i < 10; i++)
+			for (int i = 0; i < TCH.Count; i++)
 			{
 				// Column i is built from the type stored at position i, so the saved column order
 				// is restored. The width is normalized after the column is added.
@@ -141,7 +141,7 @@ namespace Raptor3
 				// everything after the first tab.
 				str = str.Substring(str.IndexOf('\t') + 1, str.Length - str.IndexOf('\t') - 1);
 				
-				for (int j = 1; j < 10; j++)
+				for (int j = 1; j < TCH.Count; j++)
 				{
 					str1 = str.Substring(0, str.IndexOf('\t'));
 					Table.Items[i].SubItems.Add(str1);
@@ -953,7 +953,7 @@ namespace Raptor3
 			this.LanguageFile = LanguageFile;
 			Ini ini = new Ini(LanguageFile);
 
-			//Header localization (3rd)
+			//Header localization
 			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.FileName)] = ini.Translate("FileName");
 			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.Status)] = ini.Translate("Status");
 			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.FileSize)] = ini.Translate("FileSize");
@@ -964,10 +964,10 @@ namespace Raptor3
 			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.Remaining)] = ini.Translate("Remaining");
 			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.URL)] = ini.Translate("URL");
 			RapidDown.tch._text[RapidDown.tch.TypeIndex(TCH.TCHType.Folder)] = ini.Translate("Folder");
-			RapidDown.tch.SaveToFile(); //Save localization to header.ini
+			RapidDown.tch.SaveToFile(); //Save localization to State.ini
 
 			//Show translated header
-			for (int i = 0; i < 10; i++)
+			for (int i = 0; i < TCH.Count; i++)
 			{
 				// Columns are relabeled by index, so Table must already hold the ten columns that
 				// MainForm_Load creates.
@@ -975,8 +975,8 @@ namespace Raptor3
 				Table.Columns[i].Text = RapidDown.tch.Text(position);
 			}
 
-			//Status localization (4th)
-			string[] str = new string[5];
+			//Status localization
+			string[] str = new string[RowStyle.Count];
 			str[0] = Row._statustext[0];
 			str[1] = Row._statustext[1];
 			str[2] = Row._statustext[2];
@@ -988,7 +988,7 @@ namespace Raptor3
 			Row._statustext[2] = ini.Translate("Waiting");
 			Row._statustext[3] = ini.Translate("Stoped");
 			Row._statustext[4] = ini.Translate("Error");
-			Row.SaveToFile(); //Save localization to status.ini
+			Row.SaveToFile(); //Save localization to State.ini
 
 			//Translate status in grid
 			if (Table.Items.Count > 0)
@@ -1010,7 +1010,7 @@ namespace Raptor3
 
 			RapidMod.lang = new Ini(LanguageFile);
 
-			//Menus localization (5th)
+			//Menus localization
 			jobsToolStripMenuItem.Text = ini.Translate("Jobs");
 			addDownloadToolStripMenuItem.Text = ini.Translate("AddDownload");
 			startToolStripMenuItem.Text = ini.Translate("Start");
@@ -1136,7 +1136,7 @@ namespace Raptor3
 				// "a\tb\t...\tj\t". MainForm_Load reads back exactly this shape, and a tab inside
 				// any cell text would shift every later cell.
 				string str = "";
-				for (int j = 0; j < 10; j++)
+				for (int j = 0; j < TCH.Count; j++)
 				{
 					str = str + Table.Items[i].SubItems[j].Text;
 					str += '\t';
