@@ -96,7 +96,7 @@ namespace Raptor3
                 {
                     return Num;
                 }
-                Int32 _Num = new Int32();
+                Int32 _Num;
 
                 for(_Num = 0; _Num < frm.Table.Items.Count; _Num++)
                 {
@@ -513,8 +513,7 @@ namespace Raptor3
                 else
                 {
                     // A missing file goes through the same catch and is shown as a message box.
-                    System.Exception ex = new System.Exception("There is no such file");
-                    throw ex;
+                    throw new System.Exception("There is no such file");
                 }
                 
             }
@@ -708,8 +707,7 @@ namespace Raptor3
                 }
                 else
                 {
-                    System.Exception e = new System.Exception("File not Found. Please download \"help.chm\" from official site");
-                    throw e;
+                    throw new System.Exception("File not Found. Please download \"help.chm\" from official site");
                 }
             }
             catch(System.Exception e)

@@ -59,15 +59,15 @@ namespace Raptor3
 				string data = GetKeyA(key);
 				if (type == TypeCode.Boolean)
 				{
-					return (object)Convert.ToBoolean(data);
+					return Convert.ToBoolean(data);
 				}
 				if (type == TypeCode.Byte)
 				{
-					return (object)Convert.ToByte(data);
+					return Convert.ToByte(data);
 				}
 				if (type == TypeCode.Char)
 				{
-					return (object)Convert.ToChar(data);
+					return Convert.ToChar(data);
 				}
 				if (type == TypeCode.String)
 				{
@@ -75,23 +75,23 @@ namespace Raptor3
 				}
 				if (type == TypeCode.Int16)
 				{
-					return (object)Convert.ToInt16(data);
+					return Convert.ToInt16(data);
 				}
 				if (type == TypeCode.Int32)
 				{
-					return (object)Convert.ToInt32(data);
+					return Convert.ToInt32(data);
 				}
 				if (type == TypeCode.Int64)
 				{
-					return (object)Convert.ToInt64(data);
+					return Convert.ToInt64(data);
 				}
 				if (type == TypeCode.Double)
 				{
-					return (object)Convert.ToDouble(data);
+					return Convert.ToDouble(data);
 				}
 				if (type == TypeCode.DateTime)
 				{
-					return (object)Convert.ToDateTime(data);
+					return Convert.ToDateTime(data);
 				}
 				return false;
 			}
@@ -245,14 +245,12 @@ namespace Raptor3
 			try
 			{
 				if (data == "" || start == "" || finish == "") return "";
-				int func_output = data.IndexOf(start);
-				if (func_output == -1) return "";
-				int func_output2 = data.IndexOf(finish, func_output);
-				if (func_output2 == -1) return "";
-				int first = start.Length;
-				int func_output3 = func_output + first;
-				int second = func_output2 - func_output3;
-				return data.Substring(func_output3, second);
+				int startIndex = data.IndexOf(start);
+				if (startIndex == -1) return "";
+				int finishIndex = data.IndexOf(finish, startIndex);
+				if (finishIndex == -1) return "";
+				int valueIndex = startIndex + start.Length;
+				return data.Substring(valueIndex, finishIndex - valueIndex);
 			}
 			catch
 			{
@@ -319,13 +317,12 @@ namespace Raptor3
 				StartPos = 0;
 				Length = 0;
 				if (data == "" || start == "" || finish == "") return false;
-				int func_output = data.IndexOf(start);
-				if (func_output == -1) return false;
-				int func_output2 = data.IndexOf(finish, func_output);
-				if (func_output2 == -1) return false;
-				int first = start.Length;
-				StartPos = func_output + first;
-				Length = func_output2 - StartPos;
+				int startIndex = data.IndexOf(start);
+				if (startIndex == -1) return false;
+				int finishIndex = data.IndexOf(finish, startIndex);
+				if (finishIndex == -1) return false;
+				StartPos = startIndex + start.Length;
+				Length = finishIndex - StartPos;
 				return true;
 			}
 			catch
@@ -354,7 +351,7 @@ namespace Raptor3
 				for (int i = 0; i < _fileCopy.Length; i++)
 				{
 					if (PassPos == _cryptPass.Length) PassPos = 0;
-					output = output + (char)((int)_fileCopy[i] ^ (int)_cryptPass[PassPos++]);
+					output = output + (char)(_fileCopy[i] ^ _cryptPass[PassPos++]);
 				}
 				return output;
 			}
@@ -376,7 +373,7 @@ namespace Raptor3
 				for (int i = 0; i < _fileCopy.Length; i++)
 				{
 					if (PassPos == _cryptPass.Length) PassPos = 0;
-					output = output + ((char)((int)_fileCopy[i] ^ (int)_cryptPass[PassPos++]));
+					output = output + (char)(_fileCopy[i] ^ _cryptPass[PassPos++]);
 				}
 				return output;
 			}

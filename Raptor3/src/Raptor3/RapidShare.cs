@@ -72,7 +72,6 @@ namespace Raptor3
             // every flag false, a tick only counts SecTimerCount down.
             SecTimer.Start();
 
-            Ini cfg = new Ini("config.ini");
             lang = new Ini(((MainForm)Raptor.frm).LanguageFile);
 
             Raptor.Connection(out httpClient);

@@ -1560,7 +1560,7 @@ namespace Raptor.Forms
 			this.listView1.Columns[1].Text = RaptorCore.LanguageManager.CurrentItem.Translate( LanguageBlock.SettingsInterface, ((ILocalizable)listView1.Columns[1]).LocalizeKey );
 
 			// The bound of 6 matches the number of items added in ListView1ItemsInit.
-			for( int loop = 0; loop < 6; loop = checked(loop + 1) )
+			for( int loop = 0; loop < 6; loop++ )
 				this.listView1.Items[loop].Text = RaptorCore.LanguageManager.CurrentItem.Translate( LanguageBlock.SettingsInterface, ((ILocalizable)listView1.Items[loop]).LocalizeKey );
 		}
 
@@ -1943,7 +1943,7 @@ namespace Raptor.Forms
 
 		private void DLPlugins_Load()
 		{
-			for( int loop = 0; loop < RaptorCore.DLPluginManager.Count; loop = checked(loop+1) )
+			for( int loop = 0; loop < RaptorCore.DLPluginManager.Count; loop++ )
 			{
 				// Rows are added in the manager's index order. listView2_SelectedIndexChanged
 				// relies on this, since it uses the row index as an index into Descriptions.
